@@ -129,6 +129,12 @@ static void captureEnd(ENGINE *eng)
     }
 }
 
+/* frames the ring holds: all captured ones until it is full, then bufSize */
+static uint64_t framesHeld(const ENGINE *eng)
+{
+    return eng->status.packetCnt < eng->config.bufSize ? eng->status.packetCnt : eng->config.bufSize;
+}
+
 static void frameStore(ENGINE *eng, const uint8_t *data, uint32_t len, uint64_t usec)
 {
     FRAME *frame = malloc(sizeof(FRAME) + len);
@@ -146,7 +152,7 @@ static void frameStore(ENGINE *eng, const uint8_t *data, uint32_t len, uint64_t 
     free(eng->ring[slot]);   /* the oldest frame is overwritten */
     eng->ring[slot] = frame;
     eng->status.packetCnt++;
-    eng->status.bufferUsage = (uint32_t)((eng->status.packetCnt < eng->config.bufSize ? eng->status.packetCnt : eng->config.bufSize) * 100 / eng->config.bufSize);
+    eng->status.bufferUsage = (uint32_t)(framesHeld(eng) * 100 / eng->config.bufSize);
 }
 
 static void *receiveThread(void *arg)
@@ -371,7 +377,7 @@ int burcap_save(void *pHdl, const char *fName)
     /* Interface Description Block: link type 1 (Ethernet), no snap length, microseconds */
     put32(f, 0x00000001); put32(f, 20); put32(f, 1); put32(f, 0); put32(f, 20);
 
-    count = eng->config.bufSize && eng->status.packetCnt > eng->config.bufSize ? eng->config.bufSize : eng->status.packetCnt;
+    count = framesHeld(eng);
     first = eng->status.packetCnt - count;
     for (uint64_t i = first; i < eng->status.packetCnt; i++)
     {
