@@ -118,6 +118,7 @@ namespace gui
 
             // Destroys any earlier engine instance before a new one is made.
             Cburcap.burcap_destroy(pBurcap);    // previous engine instance, which now becomes destroyed
+            pBurcap = IntPtr.Zero;
 
             // create a convenient c# environment
             ret = Cburcap.burcap_init(Marshal.GetFunctionPointerForDelegate(burcapLogHook), Marshal.GetFunctionPointerForDelegate(burcapSbarHook), Marshal.GetFunctionPointerForDelegate(burcapEventHook), ref pBurcap);
@@ -125,6 +126,7 @@ namespace gui
             if (ret != Cburcap.RETOK)
             {
                 Cburcap.burcap_destroy(pBurcap);
+                pBurcap = IntPtr.Zero;
                 errMsgBox("init");
             }
 
@@ -291,22 +293,28 @@ namespace gui
                 return ret;
             }
 
-            // write head for log messages info
-            outFile.WriteLine(guiAppInfo);
-            outFile.WriteLine("File creation date: " + dtNow.ToShortDateString() + " " + dtNow.ToLongTimeString());
-            outFile.WriteLine("\n");
-
-            // get and write all available messages converted into a string
-            logMsgQueue.RespSpec = 0;
-            while ((strBuff = logMsgQueue.msgGetSpec()) != null)
+            try
             {
-                // WriteLine adds its own line end, so embedded newlines are removed to keep one
-                // message per line.
-                strBuff = strBuff.Replace("\n", "");  // remove new line sign, because it will be automaticcally added within the text file
-                outFile.WriteLine(strBuff);
+                // write head for log messages info
+                outFile.WriteLine(guiAppInfo);
+                outFile.WriteLine("File creation date: " + dtNow.ToShortDateString() + " " + dtNow.ToLongTimeString());
+                outFile.WriteLine("\n");
+
+                // get and write all available messages converted into a string
+                logMsgQueue.RespSpec = 0;
+                while ((strBuff = logMsgQueue.msgGetSpec()) != null)
+                {
+                    // WriteLine adds its own line end, so embedded newlines are removed to keep one
+                    // message per line.
+                    strBuff = strBuff.Replace("\n", "");  // remove new line sign, because it will be automaticcally added within the text file
+                    outFile.WriteLine(strBuff);
+                }
             }
- 
-            outFile.Close();
+            finally
+            {
+                // closed also when a write throws, so the file is not left locked
+                outFile.Close();
+            }
 
             return ret;
         }
