@@ -135,9 +135,8 @@ namespace gui
         {
             String path;
 
-            // The path is built from the working directory, not the executable's folder, so
-            // starting the tool from elsewhere makes the file seem missing.
-            path = Directory.GetCurrentDirectory();
+            // The path is built from the executable's folder, where doc/ is installed.
+            path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             path += "\\doc\\history_eng_ger.txt";
 
             if (File.Exists(path))

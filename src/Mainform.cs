@@ -128,9 +128,8 @@ namespace gui
 
         private void docFileOpen(string docFileName)
         {
-            // Resolved against the current working directory, so launching from another directory
-            // makes the file appear missing.
-            string pathName = System.IO.Directory.GetCurrentDirectory();
+            // Resolved against the executable's folder, where doc/ is installed.
+            string pathName = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             pathName += "\\doc\\" + docFileName;
 
             if (File.Exists(pathName))
@@ -171,7 +170,7 @@ namespace gui
                     capStopActions(true);
                     break;
                 default:
-                    MessageBox.Show("Error", "Capture status error!");
+                    MessageBox.Show("Capture status error!", "Error");
                     break;
             }
         }
@@ -533,7 +532,10 @@ namespace gui
             configUiMapGet(cfgFile);
 
             // store config
-            cfgFile.save(appInfo);
+            if (cfgFile.save(appInfo) != 0)
+            {
+                errMsgBox("cfg_cmd_setdefault_Click");
+            }
         }
 
         private void errMsgBox(string errFct)

@@ -41,8 +41,8 @@ namespace gui.Tests
         [Fact]
         public void DocumentationAndHistoryFindTheShippedFilesAndCallTheOpener()
         {
-            // the program looks in doc/ of the working folder: the build puts it beside the program
-            using (var ui = new Ui(workDir: AppDomain.CurrentDomain.BaseDirectory))
+            // the program looks in doc/ beside itself, where the build puts it, whatever the working folder
+            using (var ui = new Ui())
             {
                 ui.Start();
                 List<string> errors = ui.Answer("OK");

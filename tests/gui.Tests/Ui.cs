@@ -23,14 +23,11 @@ namespace gui.Tests
         private readonly List<System.Windows.Forms.Timer> answers = new List<System.Windows.Forms.Timer>();
         public MainForm Form;
 
-        public Ui(string defConfig = null, string workDir = null)
+        public Ui(string defConfig = null)
         {
-            if (workDir == null)
-            {
-                workDir = tempDir = Path.Combine(Path.GetTempPath(), "guitest-" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(workDir);
-            }
-            Environment.CurrentDirectory = workDir;
+            tempDir = Path.Combine(Path.GetTempPath(), "guitest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(tempDir);
+            Environment.CurrentDirectory = tempDir;
             if (defConfig != null)
             {
                 File.WriteAllText("defConfig.xml", defConfig);
@@ -149,10 +146,7 @@ namespace gui.Tests
                 Form.Dispose();
             }
             Environment.CurrentDirectory = oldDir;
-            if (tempDir != null)
-            {
-                Directory.Delete(tempDir, true);
-            }
+            Directory.Delete(tempDir, true);
         }
     }
 }
