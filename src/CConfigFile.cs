@@ -202,8 +202,15 @@ namespace gui
             propertyNodeSet(xmlFile, rootNode, "posttrigTime", posttrigTime.ToString());
             propertyNodeSet(xmlFile, rootNode, "trigger", trigger.ToString());
 
-            // save the XmlDocument to disk
-            xmlFile.Save(defFileName);
+            // save the XmlDocument to disk; -1 when the file cannot be written
+            try
+            {
+                xmlFile.Save(defFileName);
+            }
+            catch
+            {
+                ret = -1;
+            }
 
             xmlFile = null;
 
