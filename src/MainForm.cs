@@ -348,7 +348,7 @@ namespace gui
         {
             // set ui to config members
             cfg_combo_capturedev.SelectedIndex = (int) cfgFile.Dev;
-            cfg_num_hwnodeno.Value = (int) cfgFile.NodeNo;
+            cfg_num_hwnodeno.Value = cfgFile.NodeNo;
 
            	int buffersize_index;
 
@@ -387,7 +387,7 @@ namespace gui
             cfg_combo_buffersize.SelectedIndex = buffersize_index;
 
             cfg_combo_captureconfig.SelectedIndex = (int) cfgFile.Options;
-            cfg_num_posttrigger.Value = (int) cfgFile.PosttrigTime;
+            cfg_num_posttrigger.Value = cfgFile.PosttrigTime;
 
 
             // get Triggers
