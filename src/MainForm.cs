@@ -271,7 +271,7 @@ namespace gui
             capif.configSet(cfgFile.Dev, cfgFile.NodeNo, cfgFile.BufSize, cfgFile.Options, cfgFile.PosttrigTime, cfgFile.Trigger);
 
             // start capture
-            if (capif.start() != 0)
+            if (capif.start() != Cburcap.RETOK)
             {
                 capStopActions(false);
             }
