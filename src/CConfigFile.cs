@@ -130,29 +130,11 @@ namespace gui
                 switch (name)
                 {
                     case "fileVersion": fileVersion = val; break;
-                }
-                switch (name)
-                {
                     case "dev": dev = val; break;
-                }
-                switch (name)
-                {
                     case "nodeNo": nodeNo = val;  break;
-                }
-                switch (name)
-                {
                     case "bufSize": bufSize = val;  break;
-                }
-                switch (name)
-                {
                     case "options": options = val; break;
-                }
-                switch (name)
-                {
                     case "posttrigTime": posttrigTime = val; break;
-                }
-                switch (name)
-                {
                     case "trigger": trigger = val; break;
                 }
             }  // end for each
